@@ -1,0 +1,451 @@
+namespace FlightLib
+{
+
+    /// <summary>
+    /// TypeLibType 34 combines the flags 2 and 32, marking the coclass as creatable and as a
+    /// control. The Guid is the class id used to create it, so it must match the registered
+    /// component or creation fails. ClassInterfaceType.None means no class interface is generated;
+    /// callers reach the members through _DFlightView3D, FlightView3D and the event interface
+    /// listed on the class.
+    /// </summary>
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
+    [global::System.Runtime.InteropServices.GuidAttribute("68B43DC2-2735-41C4-8A4A-AB21E5E1977F")]
+    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightView3DEvents\0\0")]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public class FlightView3DClass : _DFlightView3D, FlightView3D, FlightLib._DFlightView3DEvents_Event
+    {
+
+        /// <summary>
+        /// DispId -552 is the standard dispatch id for an About box. The component looks this up by
+        /// id, so the id must stay as it is even if the method is renamed.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void AboutBox();
+
+        /// <summary>
+        /// This overload passes the object as a raw IDispatch. FlightViewClass.Select takes a typed
+        /// FlightObject interface instead, so the two marshal differently.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void Select([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object FlightObject);
+
+        /// <summary>
+        /// Calls through a dispatch interface are matched by DispId, not by the order of
+        /// declarations. Reordering members is harmless, but changing an id calls a different
+        /// component method.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void SetView(double RotX, double RotY, double RotZ);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void ViewportTrackballRoll(double RotX, double RotY, double RotZ);
+
+        /// <summary>
+        /// Unlike the 2D overload, this one has an extra Front coordinate between Top and Width.
+        /// Arguments are positional, so 2D call sites cannot be reused unchanged. Alpha is a float
+        /// while the geometry values are doubles.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern bool LoadWatermarkFromFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, double Left, double Top, double Front, double Width, double Height, float Alpha);
+    }
+
+    /// <summary>
+    /// These values are single bits, each twice the previous one, so they can be combined with
+    /// bitwise OR. For example, ShowX | ShowY | ShowZ = 4 + 8 + 16 = 28. Any new value must be an
+    /// unused power of two, or it will overlap an existing flag.
+    /// </summary>
+    public abstract class FlightTreePresentation
+    {
+
+        public const int ShowEnabled = 1;
+
+        public const int ShowTarget = 2;
+
+        public const int ShowX = 4;
+
+        public const int ShowY = 8;
+
+        public const int ShowZ = 16;
+
+        public const int ShowRotation = 32;
+
+        public const int ShowPitchRotation = 64;
+
+        public const int ShowRollRotation = 128;
+
+        public const int ShowFlipType = 256;
+
+        public const int ShowReference = 512;
+
+        public const int ShowWidth = 1024;
+
+        public const int ShowHeight = 2048;
+
+        public const int ShowDepth = 4096;
+
+        public const int ShowScale = 8192;
+
+        public const int ShowImageMode = 16384;
+
+        public const int ShowCaption = 32768;
+
+        public const int ShowFont = 65536;
+
+        public const int ShowPen = 131072;
+
+        public const int ShowColor = 262144;
+
+        public const int ShowLayout = 524288;
+
+        public const int ShowRadius = 1048576;
+
+        public const int ShowVariable = 2097152;
+
+        public const int ShowSurface = 4194304;
+
+        /// <summary>
+        /// 8388608 is 2^23, the highest bit used here. All 24 flags together give 16777215, which
+        /// still fits easily in an int.
+        /// </summary>
+        public const int ShowLoops = 8388608;
+    }
+
+    /// <summary>
+    /// These modes are consecutive ordinals from 0 to 5, not bit flags. Only one mode applies at a
+    /// time, and combining them with OR yields a different mode; for example, ZoomIn | ZoomOut
+    /// gives 3, which is Pan.
+    /// </summary>
+    public abstract class FlightViewMode
+    {
+
+        public const int Static = 0;
+
+        public const int ZoomIn = 1;
+
+        public const int ZoomOut = 2;
+
+        public const int Pan = 3;
+
+        public const int Select = 4;
+
+        public const int Rotate = 5;
+    }
+
+    /// <summary>
+    /// InterfaceType 2 declares a pure dispatch interface, and TypeLibType 4096 marks it as
+    /// dispatchable. All calls therefore go through IDispatch by DispId, and the Guid must match
+    /// the interface id the component reports.
+    /// </summary>
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.GuidAttribute("141DF3CE-9898-4030-BDDE-DD0C8EF89FB2")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.ComImport()]
+    public interface IFlightObject
+    {
+
+        /// <summary>
+        /// Each Create method returns a bool rather than throwing. Callers must check the result to
+        /// know whether the object was built.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateGroup();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateText([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateBitmap([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        /// <summary>
+        /// CreateStruct, CreateScript and CreateScript3D take an ImportTool as a short. Values
+        /// outside -32768..32767 cannot be passed.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateStruct([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, short ImportTool);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateEmptyStruct();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(25)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateStruct3D([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(28)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateCircularText([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Caption);
+
+        /// <summary>
+        /// EventID is passed as an int, and its meaning is defined by the component.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateAutomationEvent(int EventID);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(38)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateCopy([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] FlightLib.FlightObject FlightObject);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(40)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateScript([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, short ImportTool);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(41)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateEmptyScript();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(46)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateVarText();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(48)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateScript3D([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, short ImportTool);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(64)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateWorkpiece([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(67)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateSection(int SectionID);
+
+        /// <summary>
+        /// LayerName and IsVisible are ref parameters, so the component writes its results back
+        /// into the caller's variables. The string is marshalled as a BSTR in both directions. The
+        /// bool return reports whether LayerIndex was accepted, and the ref values should only be
+        /// read when it is true.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(70)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool GetLayerInfo(int LayerIndex, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] ref string LayerName, ref bool IsVisible);
+
+        /// <summary>
+        /// The source object and the layer index are passed together. The same LayerIndex numbering
+        /// as GetLayerInfo applies.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(71)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool ExtractLayer([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] FlightLib.FlightObject FlightObject, int LayerIndex);
+    }
+
+    /// <summary>
+    /// Although the COM alias is LONG_PTR, the constants are declared as int. They are the
+    /// consecutive values -65536 to -65533, which read as 0xFFFF0000 to 0xFFFF0003 in 32 bits. When
+    /// passed where a 64-bit LONG_PTR is expected, an int is sign-extended, so the upper bits
+    /// become all ones.
+    /// </summary>
+    public abstract class FlightTreeViewItem
+    {
+
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("FlightLib.LONG_PTR")]
+        public const int Root = -65536;
+
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("FlightLib.LONG_PTR")]
+        public const int First = -65535;
+
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("FlightLib.LONG_PTR")]
+        public const int Last = -65534;
+
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("FlightLib.LONG_PTR")]
+        public const int Sort = -65533;
+    }
+
+    /// <summary>
+    /// This uses the same creatable control flags (34) as the 3D view. The Guid and the event
+    /// interface string follow the same rules as above.
+    /// </summary>
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
+    [global::System.Runtime.InteropServices.GuidAttribute("D6382E36-25F1-4DA5-8833-93E259A41B48")]
+    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightVariablesEvents\0\0")]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public class FlightVariablesClass : _DFlightVariables, FlightVariables, FlightLib._DFlightVariablesEvents_Event
+    {
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void AboutBox();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void AddVariable();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void RemoveVariable();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void Clear();
+
+        /// <summary>
+        /// Load and Store return an int status code, while LoadXML returns a bool. Callers must
+        /// check each in its own way.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern int Load([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern int Store([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        /// <summary>
+        /// DispId -550 is the standard dispatch id for Refresh. It must keep this value for the
+        /// component to recognise the call.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(-550)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void Refresh();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern bool LoadXML([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string XML);
+
+        /// <summary>
+        /// The string return is marshalled from a BSTR. Its content pairs with LoadXML, which
+        /// accepts XML as a string instead of a file name.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern string GetXML();
+    }
+
+    /// <summary>
+    /// This is the 2D counterpart of FlightView3DClass, with the same creatable control flags and
+    /// event wiring rules.
+    /// </summary>
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
+    [global::System.Runtime.InteropServices.GuidAttribute("A3964DEA-D59A-4D65-942F-B69C75701B1D")]
+    [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightViewEvents\0\0")]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    public class FlightViewClass : _DFlightView, FlightView, FlightLib._DFlightViewEvents_Event
+    {
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void AboutBox();
+
+        /// <summary>
+        /// Client coordinates are passed as short, so only pixel positions from -32768 to 32767 can
+        /// be converted. Each method returns a double in document coordinates.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern double ClientToDocX(short Y);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern double ClientToDocY(short Y);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(-550)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void Refresh();
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern void Select([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] FlightLib.FlightObject FlightObject);
+
+        /// <summary>
+        /// Arguments are positional: Left, Top, Width, Height, then Alpha as a float. Unlike the 3D
+        /// version, there is no Front coordinate.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern bool LoadWatermarkFromFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, double Left, double Top, double Width, double Height, float Alpha);
+
+        /// <summary>
+        /// PixelsPerMm is an int, so the resolution can only be set in whole steps. The bool result
+        /// reports whether the snapshot was written.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(18)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        public virtual extern bool SaveSnapshot([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, double Left, double Top, double Width, double Height, int PixelsPerMm);
+    }
+
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.GuidAttribute("ED7B575F-3FD3-44C9-8B71-CEFFB394C3DC")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.ComImport()]
+    public interface IFlightSurface
+    {
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        bool CreateWorkpiece([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+    }
+
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.GuidAttribute("1BCB2D40-751A-44B0-955F-780A285217F0")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.ComImport()]
+    public interface IFlightFont
+    {
+
+        /// <summary>
+        /// X, Y, Width and Height are ref parameters that the component fills in. The caller's
+        /// variables hold the measured caption box after the call.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void MeasureCaption([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] FlightLib.FlightObject FlightObject, ref double X, ref double Y, ref double Width, ref double Height);
+    }
+
+    /// <summary>
+    /// Each pair of get_ and set_ methods shares one DispId because together they form a single
+    /// indexed property. The dispatch call kind, get or put, tells them apart, so both halves must
+    /// keep the same id.
+    /// </summary>
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.GuidAttribute("D44583F2-92E8-419F-8D58-C6645357DAA2")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.ComImport()]
+    public interface IFlightLayout
+    {
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        double get_X(int Index);
+
+        /// <summary>
+        /// p1 is the new value and Index selects the entry. This is the put half of the indexed X
+        /// property.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void set_X(int Index, double p1);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        double get_Y(int Index);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void set_Y(int Index, double p1);
+
+        /// <summary>
+        /// Rotation is indexed the same way as X and Y, so one Index value refers to the same entry
+        /// across all three properties.
+        /// </summary>
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        double get_Rotation(int Index);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+        void set_Rotation(int Index, double p1);
+    }
+}
