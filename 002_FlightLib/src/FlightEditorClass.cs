@@ -59,5 +59,8 @@ namespace FlightLib {
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AddEllipse(double xc, double yc, double r1, double r2, double A);
+        [DispId(1)]
+        public virtual extern int Handle { [DispId(1)] get; [DispId(1)] set; }
+        public virtual extern event _DFlightEditorEvents_EditorClosingEventHandler EditorClosing;
     }
 }

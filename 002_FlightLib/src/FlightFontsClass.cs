@@ -68,5 +68,11 @@ namespace FlightLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern int AddFontResource([MarshalAs(UnmanagedType.BStr)] string FileName);
+        public virtual extern event _DFlightFontsEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DFlightFontsEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DFlightFontsEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DFlightFontsEvents_DropDownEventHandler DropDown;
+        public virtual extern event _DFlightFontsEvents_ChangeEventHandler Change;
+        public virtual extern event _DFlightFontsEvents_ClickEventHandler Click;
     }
 }

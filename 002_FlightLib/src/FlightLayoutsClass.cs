@@ -53,5 +53,11 @@ namespace FlightLib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern string GetXML();
+        public virtual extern event _DFlightLayoutsEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DFlightLayoutsEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DFlightLayoutsEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DFlightLayoutsEvents_DropDownEventHandler DropDown;
+        public virtual extern event _DFlightLayoutsEvents_ChangeEventHandler Change;
+        public virtual extern event _DFlightLayoutsEvents_ClickEventHandler Click;
     }
 }

@@ -614,6 +614,12 @@ namespace FlightLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         public virtual extern bool HighlightItem(int hItem, bool Highlight);
+        
+        public virtual extern event _DFlightTreeEvents_ChangeEventHandler Change;
+        
+        public virtual extern event _DFlightTreeEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _DFlightTreeEvents_DblClickEventHandler DblClick;
     }
     
     /// <summary>

@@ -53,6 +53,80 @@ namespace FlightLib
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern bool LoadWatermarkFromFile([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, double Left, double Top, double Front, double Width, double Height, float Alpha);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern int Handle { [global::System.Runtime.InteropServices.DispIdAttribute(1)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern double FieldWidth { [global::System.Runtime.InteropServices.DispIdAttribute(2)] get; [global::System.Runtime.InteropServices.DispIdAttribute(2)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern double FieldHeight { [global::System.Runtime.InteropServices.DispIdAttribute(3)] get; [global::System.Runtime.InteropServices.DispIdAttribute(3)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern double FieldDepth { [global::System.Runtime.InteropServices.DispIdAttribute(4)] get; [global::System.Runtime.InteropServices.DispIdAttribute(4)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        public virtual extern bool ShowGrid { [global::System.Runtime.InteropServices.DispIdAttribute(7)] get; [global::System.Runtime.InteropServices.DispIdAttribute(7)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern double ViewportPivotpointX { [global::System.Runtime.InteropServices.DispIdAttribute(9)] get; [global::System.Runtime.InteropServices.DispIdAttribute(9)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern double ViewportPivotpointY { [global::System.Runtime.InteropServices.DispIdAttribute(10)] get; [global::System.Runtime.InteropServices.DispIdAttribute(10)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern double ViewportPivotpointZ { [global::System.Runtime.InteropServices.DispIdAttribute(11)] get; [global::System.Runtime.InteropServices.DispIdAttribute(11)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(12)]
+        public virtual extern double ViewportZoom { [global::System.Runtime.InteropServices.DispIdAttribute(12)] get; [global::System.Runtime.InteropServices.DispIdAttribute(12)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(13)]
+        public virtual extern double FieldLeft { [global::System.Runtime.InteropServices.DispIdAttribute(13)] get; [global::System.Runtime.InteropServices.DispIdAttribute(13)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(14)]
+        public virtual extern double FieldTop { [global::System.Runtime.InteropServices.DispIdAttribute(14)] get; [global::System.Runtime.InteropServices.DispIdAttribute(14)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern double FieldFront { [global::System.Runtime.InteropServices.DispIdAttribute(15)] get; [global::System.Runtime.InteropServices.DispIdAttribute(15)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint DisabledColor { [global::System.Runtime.InteropServices.DispIdAttribute(16)] get; [global::System.Runtime.InteropServices.DispIdAttribute(16)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(17)]
+        public virtual extern int ViewMode { [global::System.Runtime.InteropServices.DispIdAttribute(17)] get; [global::System.Runtime.InteropServices.DispIdAttribute(17)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern bool ShowSurface { [global::System.Runtime.InteropServices.DispIdAttribute(19)] get; [global::System.Runtime.InteropServices.DispIdAttribute(19)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [global::System.Runtime.InteropServices.DispIdAttribute(20)] get; [global::System.Runtime.InteropServices.DispIdAttribute(20)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint MajorGridColor { [global::System.Runtime.InteropServices.DispIdAttribute(21)] get; [global::System.Runtime.InteropServices.DispIdAttribute(21)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint MinorGridColor { [global::System.Runtime.InteropServices.DispIdAttribute(22)] get; [global::System.Runtime.InteropServices.DispIdAttribute(22)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern double GridSpacingX { [global::System.Runtime.InteropServices.DispIdAttribute(23)] get; [global::System.Runtime.InteropServices.DispIdAttribute(23)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(24)]
+        public virtual extern double GridSpacingY { [global::System.Runtime.InteropServices.DispIdAttribute(24)] get; [global::System.Runtime.InteropServices.DispIdAttribute(24)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(25)]
+        public virtual extern int GridMajor { [global::System.Runtime.InteropServices.DispIdAttribute(25)] get; [global::System.Runtime.InteropServices.DispIdAttribute(25)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(26)]
+        public virtual extern int DisplayMode { [global::System.Runtime.InteropServices.DispIdAttribute(26)] get; [global::System.Runtime.InteropServices.DispIdAttribute(26)] set; }
+
+        public virtual extern event _DFlightView3DEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DFlightView3DEvents_ObjectClickEventHandler ObjectClick;
     }
 
     /// <summary>
@@ -321,6 +395,18 @@ namespace FlightLib
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern string GetXML();
+
+        public virtual extern event _DFlightVariablesEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DFlightVariablesEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DFlightVariablesEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DFlightVariablesEvents_DropDownEventHandler DropDown;
+
+        public virtual extern event _DFlightVariablesEvents_ChangeEventHandler Change;
+
+        public virtual extern event _DFlightVariablesEvents_ClickEventHandler Click;
     }
 
     /// <summary>
@@ -374,6 +460,87 @@ namespace FlightLib
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern bool SaveSnapshot([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, double Left, double Top, double Width, double Height, int PixelsPerMm);
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern int Handle { [global::System.Runtime.InteropServices.DispIdAttribute(1)] get; [global::System.Runtime.InteropServices.DispIdAttribute(1)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern int ViewMode { [global::System.Runtime.InteropServices.DispIdAttribute(2)] get; [global::System.Runtime.InteropServices.DispIdAttribute(2)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern double FieldWidth { [global::System.Runtime.InteropServices.DispIdAttribute(3)] get; [global::System.Runtime.InteropServices.DispIdAttribute(3)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern double FieldHeight { [global::System.Runtime.InteropServices.DispIdAttribute(4)] get; [global::System.Runtime.InteropServices.DispIdAttribute(4)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(5)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { [global::System.Runtime.InteropServices.DispIdAttribute(5)] get; [global::System.Runtime.InteropServices.DispIdAttribute(5)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint ForeColor { [global::System.Runtime.InteropServices.DispIdAttribute(6)] get; [global::System.Runtime.InteropServices.DispIdAttribute(6)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint BorderColor { [global::System.Runtime.InteropServices.DispIdAttribute(7)] get; [global::System.Runtime.InteropServices.DispIdAttribute(7)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint PanelColor { [global::System.Runtime.InteropServices.DispIdAttribute(8)] get; [global::System.Runtime.InteropServices.DispIdAttribute(8)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(9)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint MajorGridColor { [global::System.Runtime.InteropServices.DispIdAttribute(9)] get; [global::System.Runtime.InteropServices.DispIdAttribute(9)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint MinorGridColor { [global::System.Runtime.InteropServices.DispIdAttribute(10)] get; [global::System.Runtime.InteropServices.DispIdAttribute(10)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(11)]
+        [global::System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint DisabledColor { [global::System.Runtime.InteropServices.DispIdAttribute(11)] get; [global::System.Runtime.InteropServices.DispIdAttribute(11)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(15)]
+        public virtual extern double FieldLeft { [global::System.Runtime.InteropServices.DispIdAttribute(15)] get; [global::System.Runtime.InteropServices.DispIdAttribute(15)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(16)]
+        public virtual extern double FieldTop { [global::System.Runtime.InteropServices.DispIdAttribute(16)] get; [global::System.Runtime.InteropServices.DispIdAttribute(16)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(19)]
+        public virtual extern double ViewportZoom { [global::System.Runtime.InteropServices.DispIdAttribute(19)] get; [global::System.Runtime.InteropServices.DispIdAttribute(19)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(20)]
+        public virtual extern double GridSpacingX { [global::System.Runtime.InteropServices.DispIdAttribute(20)] get; [global::System.Runtime.InteropServices.DispIdAttribute(20)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(21)]
+        public virtual extern double GridSpacingY { [global::System.Runtime.InteropServices.DispIdAttribute(21)] get; [global::System.Runtime.InteropServices.DispIdAttribute(21)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
+        public virtual extern int GridMajor { [global::System.Runtime.InteropServices.DispIdAttribute(22)] get; [global::System.Runtime.InteropServices.DispIdAttribute(22)] set; }
+
+        [global::System.Runtime.InteropServices.DispIdAttribute(23)]
+        public virtual extern int DisplayMode { [global::System.Runtime.InteropServices.DispIdAttribute(23)] get; [global::System.Runtime.InteropServices.DispIdAttribute(23)] set; }
+
+        public virtual extern event _DFlightViewEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DFlightViewEvents_ClickEventHandler Click;
+
+        public virtual extern event _DFlightViewEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DFlightViewEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DFlightViewEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DFlightViewEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DFlightViewEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DFlightViewEvents_ObjectClickEventHandler ObjectClick;
+
+        public virtual extern event _DFlightViewEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DFlightViewEvents_ObjectChangedEventHandler ObjectChanged;
     }
 
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]

@@ -697,9 +697,9 @@ namespace FlightLib
         //
         public void Dispose ()
         {
-            // Runs the Finalize cleanup now; GC.SuppressFinalize then keeps the finalizer from
+            // Runs the finalizer's cleanup now; GC.SuppressFinalize then keeps the finalizer from
             // running that cleanup a second time.
-            Finalize ();
+            Cleanup ();
             GC.SuppressFinalize (this);
         }
     }

@@ -48,6 +48,67 @@ namespace FlightLib {
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         bool SaveSnapshot([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, double Left, double Top, double Width, double Height, int PixelsPerMm);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Handle { [System.Runtime.InteropServices.DispIdAttribute(1)] get; [System.Runtime.InteropServices.DispIdAttribute(1)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        int ViewMode { [System.Runtime.InteropServices.DispIdAttribute(2)] get; [System.Runtime.InteropServices.DispIdAttribute(2)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        double FieldWidth { [System.Runtime.InteropServices.DispIdAttribute(3)] get; [System.Runtime.InteropServices.DispIdAttribute(3)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        double FieldHeight { [System.Runtime.InteropServices.DispIdAttribute(4)] get; [System.Runtime.InteropServices.DispIdAttribute(4)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BackColor { [System.Runtime.InteropServices.DispIdAttribute(5)] get; [System.Runtime.InteropServices.DispIdAttribute(5)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ForeColor { [System.Runtime.InteropServices.DispIdAttribute(6)] get; [System.Runtime.InteropServices.DispIdAttribute(6)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BorderColor { [System.Runtime.InteropServices.DispIdAttribute(7)] get; [System.Runtime.InteropServices.DispIdAttribute(7)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint PanelColor { [System.Runtime.InteropServices.DispIdAttribute(8)] get; [System.Runtime.InteropServices.DispIdAttribute(8)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint MajorGridColor { [System.Runtime.InteropServices.DispIdAttribute(9)] get; [System.Runtime.InteropServices.DispIdAttribute(9)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint MinorGridColor { [System.Runtime.InteropServices.DispIdAttribute(10)] get; [System.Runtime.InteropServices.DispIdAttribute(10)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint DisabledColor { [System.Runtime.InteropServices.DispIdAttribute(11)] get; [System.Runtime.InteropServices.DispIdAttribute(11)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        double FieldLeft { [System.Runtime.InteropServices.DispIdAttribute(15)] get; [System.Runtime.InteropServices.DispIdAttribute(15)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        double FieldTop { [System.Runtime.InteropServices.DispIdAttribute(16)] get; [System.Runtime.InteropServices.DispIdAttribute(16)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        double ViewportZoom { [System.Runtime.InteropServices.DispIdAttribute(19)] get; [System.Runtime.InteropServices.DispIdAttribute(19)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        double GridSpacingX { [System.Runtime.InteropServices.DispIdAttribute(20)] get; [System.Runtime.InteropServices.DispIdAttribute(20)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        double GridSpacingY { [System.Runtime.InteropServices.DispIdAttribute(21)] get; [System.Runtime.InteropServices.DispIdAttribute(21)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        int GridMajor { [System.Runtime.InteropServices.DispIdAttribute(22)] get; [System.Runtime.InteropServices.DispIdAttribute(22)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        int DisplayMode { [System.Runtime.InteropServices.DispIdAttribute(23)] get; [System.Runtime.InteropServices.DispIdAttribute(23)] set; }
     }
     
     /// <summary>
@@ -441,5 +502,75 @@ namespace FlightLib {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         bool LoadWatermarkFromFile([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, double Left, double Top, double Front, double Width, double Height, float Alpha);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int Handle { [System.Runtime.InteropServices.DispIdAttribute(1)] get; [System.Runtime.InteropServices.DispIdAttribute(1)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        double FieldWidth { [System.Runtime.InteropServices.DispIdAttribute(2)] get; [System.Runtime.InteropServices.DispIdAttribute(2)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        double FieldHeight { [System.Runtime.InteropServices.DispIdAttribute(3)] get; [System.Runtime.InteropServices.DispIdAttribute(3)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        double FieldDepth { [System.Runtime.InteropServices.DispIdAttribute(4)] get; [System.Runtime.InteropServices.DispIdAttribute(4)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        bool ShowGrid { [System.Runtime.InteropServices.DispIdAttribute(7)] get; [System.Runtime.InteropServices.DispIdAttribute(7)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        double ViewportPivotpointX { [System.Runtime.InteropServices.DispIdAttribute(9)] get; [System.Runtime.InteropServices.DispIdAttribute(9)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        double ViewportPivotpointY { [System.Runtime.InteropServices.DispIdAttribute(10)] get; [System.Runtime.InteropServices.DispIdAttribute(10)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        double ViewportPivotpointZ { [System.Runtime.InteropServices.DispIdAttribute(11)] get; [System.Runtime.InteropServices.DispIdAttribute(11)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
+        double ViewportZoom { [System.Runtime.InteropServices.DispIdAttribute(12)] get; [System.Runtime.InteropServices.DispIdAttribute(12)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
+        double FieldLeft { [System.Runtime.InteropServices.DispIdAttribute(13)] get; [System.Runtime.InteropServices.DispIdAttribute(13)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
+        double FieldTop { [System.Runtime.InteropServices.DispIdAttribute(14)] get; [System.Runtime.InteropServices.DispIdAttribute(14)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
+        double FieldFront { [System.Runtime.InteropServices.DispIdAttribute(15)] get; [System.Runtime.InteropServices.DispIdAttribute(15)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint DisabledColor { [System.Runtime.InteropServices.DispIdAttribute(16)] get; [System.Runtime.InteropServices.DispIdAttribute(16)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        int ViewMode { [System.Runtime.InteropServices.DispIdAttribute(17)] get; [System.Runtime.InteropServices.DispIdAttribute(17)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(19)]
+        bool ShowSurface { [System.Runtime.InteropServices.DispIdAttribute(19)] get; [System.Runtime.InteropServices.DispIdAttribute(19)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(20)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BackColor { [System.Runtime.InteropServices.DispIdAttribute(20)] get; [System.Runtime.InteropServices.DispIdAttribute(20)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint MajorGridColor { [System.Runtime.InteropServices.DispIdAttribute(21)] get; [System.Runtime.InteropServices.DispIdAttribute(21)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint MinorGridColor { [System.Runtime.InteropServices.DispIdAttribute(22)] get; [System.Runtime.InteropServices.DispIdAttribute(22)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(23)]
+        double GridSpacingX { [System.Runtime.InteropServices.DispIdAttribute(23)] get; [System.Runtime.InteropServices.DispIdAttribute(23)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(24)]
+        double GridSpacingY { [System.Runtime.InteropServices.DispIdAttribute(24)] get; [System.Runtime.InteropServices.DispIdAttribute(24)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(25)]
+        int GridMajor { [System.Runtime.InteropServices.DispIdAttribute(25)] get; [System.Runtime.InteropServices.DispIdAttribute(25)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(26)]
+        int DisplayMode { [System.Runtime.InteropServices.DispIdAttribute(26)] get; [System.Runtime.InteropServices.DispIdAttribute(26)] set; }
     }
 }

@@ -72,6 +72,136 @@ namespace FlightLib
         void SetTargetGrayscaleMode(int Index, int Value);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(14)]
         int Store([MarshalAs(UnmanagedType.BStr)] string FileName);
+
+        [DispId(1)]
+        int Handle { [DispId(1)] get; [DispId(1)] set; }
+
+        [DispId(2)]
+        int ListCount { [DispId(2)] get; [DispId(2)] set; }
+
+        [DispId(3)]
+        int ListIndex { [DispId(3)] get; [DispId(3)] set; }
+
+        [DispId(4)]
+        double PowerDutyCycle0 { [DispId(4)] get; [DispId(4)] set; }
+
+        [DispId(5)]
+        double PowerDutyCycle100 { [DispId(5)] get; [DispId(5)] set; }
+
+        [DispId(6)]
+        int LaserEvent { [DispId(6)] get; [DispId(6)] set; }
+
+        [DispId(7)]
+        int Presentation { [DispId(7)] get; [DispId(7)] set; }
+
+        [DispId(8)]
+        int PowerPulseRate { [DispId(8)] get; [DispId(8)] set; }
+
+        [DispId(-514)]
+        bool Enabled { [DispId(-514)] get; [DispId(-514)] set; }
+
+        [DispId(15)]
+        bool PowerOffOnIdle { [DispId(15)] get; [DispId(15)] set; }
+
+        [DispId(16)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint RGB { [DispId(16)] get; [DispId(16)] set; }
+
+        [DispId(17)]
+        double Speed { [DispId(17)] get; [DispId(17)] set; }
+
+        [DispId(18)]
+        double JumpSpeed { [DispId(18)] get; [DispId(18)] set; }
+
+        [DispId(19)]
+        int Repetitions { [DispId(19)] get; [DispId(19)] set; }
+
+        [DispId(20)]
+        short Power { [DispId(20)] get; [DispId(20)] set; }
+
+        [DispId(21)]
+        int QswPulseRate { [DispId(21)] get; [DispId(21)] set; }
+
+        [DispId(22)]
+        double QswPulseWidth { [DispId(22)] get; [DispId(22)] set; }
+
+        [DispId(23)]
+        int BurstTime { [DispId(23)] get; [DispId(23)] set; }
+
+        [DispId(24)]
+        int JumpDelay { [DispId(24)] get; [DispId(24)] set; }
+
+        [DispId(25)]
+        int MarkDelay { [DispId(25)] get; [DispId(25)] set; }
+
+        [DispId(26)]
+        int PolygonDelay { [DispId(26)] get; [DispId(26)] set; }
+
+        [DispId(27)]
+        int LaserOnDelay { [DispId(27)] get; [DispId(27)] set; }
+
+        [DispId(28)]
+        int LaserOffDelay { [DispId(28)] get; [DispId(28)] set; }
+
+        [DispId(29)]
+        int BurstRate { [DispId(29)] get; [DispId(29)] set; }
+
+        [DispId(30)]
+        int LayerDelay { [DispId(30)] get; [DispId(30)] set; }
+
+        [DispId(33)]
+        int LaserLink { [DispId(33)] get; [DispId(33)] set; }
+
+        [DispId(34)]
+        int LaserParamsMode { [DispId(34)] get; [DispId(34)] set; }
+
+        [DispId(35)]
+        bool SkyWriting { [DispId(35)] get; [DispId(35)] set; }
+
+        [DispId(36)]
+        int OperationMode { [DispId(36)] get; [DispId(36)] set; }
+
+        [DispId(37)]
+        int PowerMode { [DispId(37)] get; [DispId(37)] set; }
+
+        [DispId(40)]
+        int GrayscaleMode { [DispId(40)] get; [DispId(40)] set; }
+
+        [DispId(41)]
+        int OperationModePresentation { [DispId(41)] get; [DispId(41)] set; }
+
+        [DispId(45)]
+        int TriggerMode { [DispId(45)] get; [DispId(45)] set; }
+
+        [DispId(46)]
+        double TableSpeed { [DispId(46)] get; [DispId(46)] set; }
+
+        [DispId(48)]
+        double TableSnapX { [DispId(48)] get; [DispId(48)] set; }
+
+        [DispId(49)]
+        double TableSnapY { [DispId(49)] get; [DispId(49)] set; }
+
+        [DispId(50)]
+        double TableSnapZ { [DispId(50)] get; [DispId(50)] set; }
+
+        [DispId(52)]
+        double TableClipX { [DispId(52)] get; [DispId(52)] set; }
+
+        [DispId(53)]
+        double TableClipY { [DispId(53)] get; [DispId(53)] set; }
+
+        [DispId(54)]
+        double TableClipZ { [DispId(54)] get; [DispId(54)] set; }
+        /// <summary>
+        /// The indexed Data property, written as FlightSurfacesClass writes its Data. The wrapper shows no
+        /// DispId for it; 9 is the one id from 1 to 54 that no other member of the control uses.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(9), SpecialName]
+        FlightColor get_Data(int Nr);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(9), SpecialName]
+        void set_Data(int Nr, [MarshalAs(UnmanagedType.Interface)] FlightColor p1);
     }
 
     /// <summary>
@@ -167,6 +297,9 @@ namespace FlightLib
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(10)]
         void AddEllipse(double xc, double yc, double r1, double r2, double A);
+
+        [DispId(1)]
+        int Handle { [DispId(1)] get; [DispId(1)] set; }
     }
 
     /// <summary>
