@@ -23,7 +23,7 @@ namespace FlightStubs
         public FlightControlStub(Type sourceInterface)
         {
             this.sourceInterface = sourceInterface;
-            connectionPoint = new ConnectionPoint(this);
+            connectionPoint = new ConnectionPoint(sourceInterface);
         }
 
         /// <summary>How often FindConnectionPoint was asked.</summary>
@@ -74,19 +74,19 @@ namespace FlightStubs
 
         class ConnectionPoint : IConnectionPoint
         {
-            readonly FlightControlStub control;
+            readonly Type sourceInterface;
             int lastCookie;
             internal readonly SortedDictionary<int, object> Sinks = new SortedDictionary<int, object>();
 
-            internal ConnectionPoint(FlightControlStub control)
+            internal ConnectionPoint(Type sourceInterface)
             {
-                this.control = control;
+                this.sourceInterface = sourceInterface;
             }
 
             public void Advise(object pUnkSink, out int pdwCookie)
             {
-                if (!control.sourceInterface.IsInstanceOfType(pUnkSink))
-                    throw new COMException("The sink does not implement " + control.sourceInterface.Name, CONNECT_E_CANNOTCONNECT);
+                if (!sourceInterface.IsInstanceOfType(pUnkSink))
+                    throw new COMException("The sink does not implement " + sourceInterface.Name, CONNECT_E_CANNOTCONNECT);
                 pdwCookie = ++lastCookie;
                 Sinks.Add(pdwCookie, pUnkSink);
             }
