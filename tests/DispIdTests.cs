@@ -28,6 +28,21 @@ public class DispIdTests
         Assert.True(compared > 200, compared + " members compared");
     }
 
+    // An indexed property's setter takes the type its getter returns, so a value read from the
+    // control can be written back to it.
+    [Fact]
+    public void IndexedPropertySettersTakeWhatTheirGettersReturn()
+    {
+        foreach (var type in typeof(FlightObjectClass).Assembly.GetTypes().Where(t => t.IsImport))
+            foreach (var setter in type.GetMethods().Where(m => m.IsSpecialName && m.Name.StartsWith("set_")))
+            {
+                var parameters = setter.GetParameters();
+                var getter = type.GetMethod("get_" + setter.Name.Substring(4), parameters.Take(parameters.Length - 1).Select(p => p.ParameterType).ToArray());
+                if (getter != null)
+                    Assert.True(getter.ReturnType == parameters.Last().ParameterType, type.Name + "." + setter.Name + " takes " + parameters.Last().ParameterType.Name + ", get returns " + getter.ReturnType.Name);
+            }
+    }
+
     // A property's accessors carry its DispId, or the property does.
     static int? DispId(MethodInfo method)
     {

@@ -161,7 +161,7 @@ namespace FlightLib
 
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        void set_Data(int Nr, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FlightFont p1);
+        void set_Data(int Nr, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] FlightSurface p1);
 
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         void AddSurface();
