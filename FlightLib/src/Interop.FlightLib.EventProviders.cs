@@ -7,7 +7,8 @@ namespace FlightLib
 
     //
     // Second half of the event provider for _DFlightMarkerEvents: the finalizer, its
-    // cleanup and the events of _DFlightMarkerEvents_Event.
+    // cleanup and the events of _DFlightMarkerEvents_Event. The first half is in
+    // Interop.FlightLib.MarkerEventProvider.cs.
     //
     internal sealed partial class _DFlightMarkerEvents_EventProvider
     {

@@ -31,6 +31,117 @@ namespace FlightLib
     }
 
     //
+    // Sink helper for _DFlightFontsEvents
+    //
+
+    [ClassInterface (ClassInterfaceType.None)]
+    [TypeLibType (TypeLibTypeFlags.FHidden)]
+    public sealed class _DFlightFontsEvents_SinkHelper : _DFlightFontsEvents
+    {
+        /// <summary>
+        /// Each helper is created for one handler, so at most one of these delegates is set on any
+        /// given helper, and the others stay null.
+        /// </summary>
+        public _DFlightFontsEvents_KeyDownEventHandler m_KeyDownDelegate;
+        public _DFlightFontsEvents_KeyPressEventHandler m_KeyPressDelegate;
+        public _DFlightFontsEvents_KeyUpEventHandler m_KeyUpDelegate;
+        public _DFlightFontsEvents_DropDownEventHandler m_DropDownDelegate;
+        public _DFlightFontsEvents_ChangeEventHandler m_ChangeDelegate;
+        public _DFlightFontsEvents_ClickEventHandler m_ClickDelegate;
+        /// <summary>
+        /// Holds the cookie from Advise; it is 0 until the helper has been advised.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// The control calls this through COM. KeyCode is passed by ref, so a value the handler
+        /// writes back is returned to the control.
+        /// </summary>
+        public void KeyDown (ref short KeyCode, short Shift)
+        {
+            // If no KeyDown delegate is set, the call returns with no effect. That is the normal
+            // case for helpers created for other events.
+            if (m_KeyDownDelegate != null)
+            {
+                m_KeyDownDelegate (ref KeyCode, Shift);
+                return ;
+            }
+        }
+
+        /// <summary>
+        /// KeyAscii is passed by ref, so the handler can replace the character it reports back to
+        /// the control.
+        /// </summary>
+        public void KeyPress (ref short KeyAscii)
+        {
+            if (m_KeyPressDelegate != null)
+            {
+                m_KeyPressDelegate (ref KeyAscii);
+                return ;
+            }
+        }
+
+        /// <summary>
+        /// As with KeyDown, a KeyCode the handler changes goes back to the control.
+        /// </summary>
+        public void KeyUp (ref short KeyCode, short Shift)
+        {
+            if (m_KeyUpDelegate != null)
+            {
+                m_KeyUpDelegate (ref KeyCode, Shift);
+                return ;
+            }
+        }
+
+        /// <summary>
+        /// Drop-down, change and click carry no arguments; each one is forwarded only when its
+        /// delegate is set.
+        /// </summary>
+        public void DropDown ()
+        {
+            if (m_DropDownDelegate != null)
+            {
+                m_DropDownDelegate ();
+                return ;
+            }
+        }
+
+        public void Change ()
+        {
+            if (m_ChangeDelegate != null)
+            {
+                m_ChangeDelegate ();
+                return ;
+            }
+        }
+
+        public void Click ()
+        {
+            if (m_ClickDelegate != null)
+            {
+                m_ClickDelegate ();
+                return ;
+            }
+        }
+
+        /// <summary>
+        /// The constructor is internal, so only this assembly creates sink helpers. Every delegate
+        /// and the cookie start empty until an add accessor fills in one delegate and the cookie.
+        /// </summary>
+        internal _DFlightFontsEvents_SinkHelper ()
+        {
+            m_dwCookie = 0;
+            m_KeyDownDelegate = null;
+            m_KeyPressDelegate = null;
+            m_KeyUpDelegate = null;
+            m_DropDownDelegate = null;
+            m_ChangeDelegate = null;
+            m_ClickDelegate = null;
+        }
+
+    }
+
+    //
     // Sink helper for _DFlightLayoutsEvents
     //
 
