@@ -1052,8 +1052,7 @@ namespace AxFlightLib
 			{
 				throw new AxHost.InvalidActiveXStateException("get_Data", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			FlightColor dataRet = this.ocx.get_Data(nr);
-			return dataRet;
+			return this.ocx.get_Data(nr);
 		}
 
 		/// <summary>
@@ -1105,8 +1104,7 @@ namespace AxFlightLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Load", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.Load(fileName);
-			return returnValue;
+			return this.ocx.Load(fileName);
 		}
 
 		/// <summary>
@@ -1118,8 +1116,7 @@ namespace AxFlightLib
 			{
 				throw new AxHost.InvalidActiveXStateException("Store", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = this.ocx.Store(fileName);
-			return returnValue;
+			return this.ocx.Store(fileName);
 		}
 
 		/// <summary>
@@ -1145,8 +1142,7 @@ namespace AxFlightLib
 			{
 				throw new AxHost.InvalidActiveXStateException("LoadXML", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool returnValue = this.ocx.LoadXML(xML);
-			return returnValue;
+			return this.ocx.LoadXML(xML);
 		}
 
 		public virtual string GetXML()
@@ -1155,8 +1151,7 @@ namespace AxFlightLib
 			{
 				throw new AxHost.InvalidActiveXStateException("GetXML", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = this.ocx.GetXML();
-			return returnValue;
+			return this.ocx.GetXML();
 		}
 
 		public virtual void SetTargetPowerDutyCycle0(int index, double value)

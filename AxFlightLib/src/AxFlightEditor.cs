@@ -37,7 +37,7 @@ namespace AxFlightLib
             {
                 // The cast to object forces a reference comparison, so no overloaded equality on
                 // the interop type is involved.
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -45,7 +45,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -72,7 +72,7 @@ namespace AxFlightLib
 
         public virtual void AboutBox()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AboutBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -81,7 +81,7 @@ namespace AxFlightLib
 
         public virtual void Edit(FlightLib.FlightObject flightObject)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Edit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -90,7 +90,7 @@ namespace AxFlightLib
 
         public virtual void ShowEditor()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowEditor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -99,7 +99,7 @@ namespace AxFlightLib
 
         public virtual void HideEditor()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HideEditor", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -112,7 +112,7 @@ namespace AxFlightLib
         /// </summary>
         public virtual void Scale(double value)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Scale", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -121,7 +121,7 @@ namespace AxFlightLib
 
         public virtual void AddLine(double x1, double y1, double x2, double y2)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddLine", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -133,7 +133,7 @@ namespace AxFlightLib
         /// </summary>
         public virtual void AddArc(double xc, double yc, double r, double sa, double ea)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddArc", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -142,7 +142,7 @@ namespace AxFlightLib
 
         public virtual void Erase()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Erase", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -151,7 +151,7 @@ namespace AxFlightLib
 
         public virtual void AddFill(double x, double y)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFill", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -160,7 +160,7 @@ namespace AxFlightLib
 
         public virtual void AddEllipse(double xc, double yc, double r1, double r2, double a)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddEllipse", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }

@@ -500,18 +500,14 @@ namespace AxFlightLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClientToDocX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's result is cast to double. Callers always get field coordinates as
-            // double, whatever the control returns.
-            double _retVal = ((double)(this.ocx.ClientToDocX(y)));
-            return _retVal;
+            return this.ocx.ClientToDocX(y);
         }
         
         public virtual double ClientToDocY(short y) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ClientToDocY", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double _retVal = ((double)(this.ocx.ClientToDocY(y)));
-            return _retVal;
+            return this.ocx.ClientToDocY(y);
         }
         
         public virtual void Refresh() {
@@ -540,8 +536,7 @@ namespace AxFlightLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadWatermarkFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.LoadWatermarkFromFile(fileName, left, top, width, height, alpha);
-            return _retVal;
+            return this.ocx.LoadWatermarkFromFile(fileName, left, top, width, height, alpha);
         }
         
         /// <summary>
@@ -552,8 +547,7 @@ namespace AxFlightLib {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveSnapshot", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = this.ocx.SaveSnapshot(fileName, left, top, width, height, pixelsPerMm);
-            return _retVal;
+            return this.ocx.SaveSnapshot(fileName, left, top, width, height, pixelsPerMm);
         }
         
         /// <summary>

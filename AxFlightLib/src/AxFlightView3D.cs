@@ -24,7 +24,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -32,7 +32,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlHandle", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -46,7 +46,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -54,7 +54,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -68,7 +68,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -76,7 +76,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -90,7 +90,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldDepth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -98,7 +98,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldDepth", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -116,7 +116,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -124,7 +124,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowGrid", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -138,7 +138,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportPivotpointX", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -146,7 +146,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportPivotpointX", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -160,7 +160,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportPivotpointY", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -168,7 +168,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportPivotpointY", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -182,7 +182,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportPivotpointZ", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -190,7 +190,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportPivotpointZ", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -204,7 +204,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -212,7 +212,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -226,7 +226,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -234,7 +234,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldLeft", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -248,7 +248,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -256,7 +256,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldTop", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -270,7 +270,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldFront", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -278,7 +278,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FieldFront", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -297,7 +297,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisabledColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -307,7 +307,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisabledColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -321,7 +321,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -329,7 +329,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -343,7 +343,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSurface", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -351,7 +351,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSurface", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -366,7 +366,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlBackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -374,7 +374,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtlBackColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -389,7 +389,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MajorGridColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -397,7 +397,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MajorGridColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -412,7 +412,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MinorGridColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -420,7 +420,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MinorGridColor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -434,7 +434,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GridSpacingX", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -442,7 +442,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GridSpacingX", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -456,7 +456,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GridSpacingY", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -464,7 +464,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GridSpacingY", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -478,7 +478,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GridMajor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -486,7 +486,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GridMajor", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -500,7 +500,7 @@ namespace AxFlightLib
         {
             get
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisplayMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
@@ -508,7 +508,7 @@ namespace AxFlightLib
             }
             set
             {
-                if ((object)(this.ocx) == null)
+                if (this.ocx == null)
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DisplayMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
                 }
@@ -548,7 +548,7 @@ namespace AxFlightLib
 
         public virtual void AboutBox()
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AboutBox", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -561,7 +561,7 @@ namespace AxFlightLib
         /// </summary>
         public virtual void Select(object flightObject)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Select", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -570,7 +570,7 @@ namespace AxFlightLib
 
         public virtual void SetView(double rotX, double rotY, double rotZ)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetView", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -579,7 +579,7 @@ namespace AxFlightLib
 
         public virtual void ViewportTrackballRoll(double rotX, double rotY, double rotZ)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ViewportTrackballRoll", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -592,12 +592,11 @@ namespace AxFlightLib
         /// </summary>
         public virtual bool LoadWatermarkFromFile(string fileName, double left, double top, double front, double width, double height, float alpha)
         {
-            if ((object)(this.ocx) == null)
+            if (this.ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LoadWatermarkFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.LoadWatermarkFromFile(fileName, left, top, front, width, height, alpha);
-            return retVal;
+            return this.ocx.LoadWatermarkFromFile(fileName, left, top, front, width, height, alpha);
         }
 
         protected override void CreateSink()

@@ -47,7 +47,7 @@ namespace FlightLib
             // Init runs lazily on the first add, and runs again after the last sink is removed,
             // because removal releases the connection point and sets it to null.
             m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
             //
             // Create an array list for our sinks.
