@@ -668,13 +668,13 @@ namespace FlightLib
 {
 
     /// <summary>
-    /// TypeLibType 34 combines the flags 2 and 32, marking the coclass as creatable and as a
+    /// TypeLibType combines FCanCreate and FControl, marking the coclass as creatable and as a
     /// control. The Guid is the class id used to create it, so it must match the registered
     /// component or creation fails. ClassInterfaceType.None means no class interface is generated;
     /// callers reach the members through _DFlightView3D, FlightView3D and the event interface
     /// listed on the class.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.GuidAttribute("68B43DC2-2735-41C4-8A4A-AB21E5E1977F")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightView3DEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -878,13 +878,13 @@ namespace FlightLib
     }
 
     /// <summary>
-    /// InterfaceType 2 declares a pure dispatch interface, and TypeLibType 4096 marks it as
+    /// InterfaceIsIDispatch declares a pure dispatch interface, and FDispatchable marks it as
     /// dispatchable. All calls therefore go through IDispatch by DispId, and the Guid must match
     /// the interface id the component reports.
     /// </summary>
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("141DF3CE-9898-4030-BDDE-DD0C8EF89FB2")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IFlightObject
     {
@@ -1002,10 +1002,10 @@ namespace FlightLib
     }
 
     /// <summary>
-    /// This uses the same creatable control flags (34) as the 3D view. The Guid and the event
+    /// This uses the same creatable control flags (FCanCreate | FControl) as the 3D view. The Guid and the event
     /// interface string follow the same rules as above.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.GuidAttribute("D6382E36-25F1-4DA5-8833-93E259A41B48")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightVariablesEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -1079,7 +1079,7 @@ namespace FlightLib
     /// This is the 2D counterpart of FlightView3DClass, with the same creatable control flags and
     /// event wiring rules.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.GuidAttribute("A3964DEA-D59A-4D65-942F-B69C75701B1D")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightViewEvents\0\0")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -1209,9 +1209,9 @@ namespace FlightLib
         public virtual extern event _DFlightViewEvents_ObjectChangedEventHandler ObjectChanged;
     }
 
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("ED7B575F-3FD3-44C9-8B71-CEFFB394C3DC")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IFlightSurface
     {
@@ -1221,9 +1221,9 @@ namespace FlightLib
         bool CreateWorkpiece([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
     }
 
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("1BCB2D40-751A-44B0-955F-780A285217F0")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IFlightFont
     {
@@ -1242,9 +1242,9 @@ namespace FlightLib
     /// indexed property. The dispatch call kind, get or put, tells them apart, so both halves must
     /// keep the same id.
     /// </summary>
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(2)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("D44583F2-92E8-419F-8D58-C6645357DAA2")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IFlightLayout
     {

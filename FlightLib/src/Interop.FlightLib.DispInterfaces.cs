@@ -485,8 +485,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3AD7AABC-9E4B-466B-AD9C-4B1376E9DA58")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightView {
         
         /// <summary>
@@ -592,8 +592,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("59CB4B1D-F9A8-48F5-9A0E-61E890247FC0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightTreeEvents {
         
         /// <summary>
@@ -634,8 +634,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A766F370-DF5A-43F4-97C9-11B958E7E16D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightViewEvents {
         
         /// <summary>
@@ -726,8 +726,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2B6C15C6-769F-4ADE-89E4-234949734B60")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightView3DEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(-601)]
@@ -749,8 +749,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7797243A-2230-4DF5-A7B6-58E95A12031F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightVariablesEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(-602)]
@@ -797,8 +797,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9EA1838D-8746-401F-98AF-9BB174A7270F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightTree {
         
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
@@ -911,8 +911,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8FF99977-75DE-41D8-A833-F42D7CAD66AD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightVariables {
         
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
@@ -946,8 +946,8 @@ namespace FlightLib {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FB18E71D-C69C-45FD-BFE3-4F2CE26A0736")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightView3D {
         
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
@@ -1055,8 +1055,8 @@ namespace FlightLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("177A0EA6-7856-4EB0-A26A-CD660027E881")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightPens {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();
@@ -1089,8 +1089,8 @@ namespace FlightLib {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7F3A4F54-F303-4323-824A-6CF7623F3FAE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightPropList {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();
@@ -1110,8 +1110,8 @@ namespace FlightLib {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("63B69D49-2A15-4CED-84F7-1FD6D5BCE454")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightSurfaces {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();

@@ -73,7 +73,7 @@ namespace FlightLib
     /// Event interfaces: the runtime reads ComEventInterface and creates the named provider with the
     /// control, then calls the provider's accessors for each handler added or removed.
     /// </summary>
-    [ComEventInterface(typeof(_DFlightMarkerEvents), typeof(_DFlightMarkerEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightMarkerEvents), typeof(_DFlightMarkerEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightMarkerEvents_Event
     {
         event _DFlightMarkerEvents_MarkingFinishedEventHandler MarkingFinished;
@@ -89,13 +89,13 @@ namespace FlightLib
         event _DFlightMarkerEvents_AddCameraEventHandler AddCamera;
     }
 
-    [ComEventInterface(typeof(_DFlightEditorEvents), typeof(_DFlightEditorEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightEditorEvents), typeof(_DFlightEditorEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightEditorEvents_Event
     {
         event _DFlightEditorEvents_EditorClosingEventHandler EditorClosing;
     }
 
-    [ComEventInterface(typeof(_DFlightFontsEvents), typeof(_DFlightFontsEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightFontsEvents), typeof(_DFlightFontsEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightFontsEvents_Event
     {
         event _DFlightFontsEvents_KeyDownEventHandler KeyDown;
@@ -106,7 +106,7 @@ namespace FlightLib
         event _DFlightFontsEvents_ClickEventHandler Click;
     }
 
-    [ComEventInterface(typeof(_DFlightLayoutsEvents), typeof(_DFlightLayoutsEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightLayoutsEvents), typeof(_DFlightLayoutsEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightLayoutsEvents_Event
     {
         event _DFlightLayoutsEvents_KeyDownEventHandler KeyDown;
@@ -117,7 +117,7 @@ namespace FlightLib
         event _DFlightLayoutsEvents_ClickEventHandler Click;
     }
 
-    [ComEventInterface(typeof(_DFlightVariablesEvents), typeof(_DFlightVariablesEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightVariablesEvents), typeof(_DFlightVariablesEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightVariablesEvents_Event
     {
         event _DFlightVariablesEvents_KeyDownEventHandler KeyDown;
@@ -128,7 +128,7 @@ namespace FlightLib
         event _DFlightVariablesEvents_ClickEventHandler Click;
     }
 
-    [ComEventInterface(typeof(_DFlightTreeEvents), typeof(_DFlightTreeEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightTreeEvents), typeof(_DFlightTreeEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightTreeEvents_Event
     {
         event _DFlightTreeEvents_ChangeEventHandler Change;
@@ -136,7 +136,7 @@ namespace FlightLib
         event _DFlightTreeEvents_DblClickEventHandler DblClick;
     }
 
-    [ComEventInterface(typeof(_DFlightViewEvents), typeof(_DFlightViewEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightViewEvents), typeof(_DFlightViewEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightViewEvents_Event
     {
         event _DFlightViewEvents_KeyDownEventHandler KeyDown;
@@ -151,7 +151,7 @@ namespace FlightLib
         event _DFlightViewEvents_ObjectChangedEventHandler ObjectChanged;
     }
 
-    [ComEventInterface(typeof(_DFlightView3DEvents), typeof(_DFlightView3DEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+    [ComEventInterface(typeof(_DFlightView3DEvents), typeof(_DFlightView3DEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightView3DEvents_Event
     {
         event _DFlightView3DEvents_DblClickEventHandler DblClick;
@@ -162,17 +162,17 @@ namespace FlightLib
     /// No file names an event of the pens, property-list or surfaces controls, so these three
     /// declare none and have no provider.
     /// </summary>
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightPensEvents_Event
     {
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightPropListEvents_Event
     {
     }
 
-    [ComVisible(false), TypeLibType(16)]
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DFlightSurfacesEvents_Event
     {
     }
