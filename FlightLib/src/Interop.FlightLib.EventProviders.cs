@@ -126,8 +126,8 @@ namespace FlightLib
         {
             IConnectionPoint pCP = null;
             // IID of _DFlightEditorEvents, the control's outgoing interface.
-            Guid tmp = new Guid (0xdd429814, 0x6e9c, 0x43e3, 0xb2, 0x72, 0x01, 0x4e, 0x63, 0x71, 0x3a, 0x24);
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            Guid iid = new Guid (0xdd429814, 0x6e9c, 0x43e3, 0xb2, 0x72, 0x01, 0x4e, 0x63, 0x71, 0x3a, 0x24);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList ();
         }
@@ -240,8 +240,8 @@ namespace FlightLib
         {
             IConnectionPoint pCP = null;
             // IID of _DFlightFontsEvents, the control's outgoing interface.
-            Guid tmp = new Guid (0x636dc152, 0x9a0a, 0x4e42, 0xa7, 0x56, 0x3a, 0x01, 0x9c, 0x20, 0x4c, 0x13);
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            Guid iid = new Guid (0x636dc152, 0x9a0a, 0x4e42, 0xa7, 0x56, 0x3a, 0x01, 0x9c, 0x20, 0x4c, 0x13);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList ();
         }
@@ -624,8 +624,8 @@ namespace FlightLib
         {
             IConnectionPoint pCP = null;
             // IID of _DFlightLayoutsEvents, the control's outgoing interface.
-            Guid tmp = new Guid (0x74672155, 0xbd25, 0x45f0, 0x8d, 0x9e, 0x5b, 0x27, 0x19, 0x3d, 0xbd, 0x1a);
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            Guid iid = new Guid (0x74672155, 0xbd25, 0x45f0, 0x8d, 0x9e, 0x5b, 0x27, 0x19, 0x3d, 0xbd, 0x1a);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList ();
         }
@@ -1008,8 +1008,8 @@ namespace FlightLib
         {
             IConnectionPoint pCP = null;
             // IID of _DFlightVariablesEvents, the control's outgoing interface.
-            Guid tmp = new Guid (0x7797243a, 0x2230, 0x4df5, 0xa7, 0xb6, 0x58, 0xe9, 0x5a, 0x12, 0x03, 0x1f);
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            Guid iid = new Guid (0x7797243a, 0x2230, 0x4df5, 0xa7, 0xb6, 0x58, 0xe9, 0x5a, 0x12, 0x03, 0x1f);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList ();
         }
@@ -1392,8 +1392,8 @@ namespace FlightLib
         {
             IConnectionPoint pCP = null;
             // IID of _DFlightTreeEvents, the control's outgoing interface.
-            Guid tmp = new Guid (0x59cb4b1d, 0xf9a8, 0x48f5, 0x9a, 0x0e, 0x61, 0xe8, 0x90, 0x24, 0x7f, 0xc0);
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            Guid iid = new Guid (0x59cb4b1d, 0xf9a8, 0x48f5, 0x9a, 0x0e, 0x61, 0xe8, 0x90, 0x24, 0x7f, 0xc0);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList ();
         }
@@ -1614,8 +1614,8 @@ namespace FlightLib
         {
             IConnectionPoint pCP = null;
             // IID of _DFlightViewEvents, the control's outgoing interface.
-            Guid tmp = new Guid (0xa766f370, 0xdf5a, 0x43f4, 0x97, 0xc9, 0x11, 0xb9, 0x58, 0xe7, 0xe1, 0x6d);
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            Guid iid = new Guid (0xa766f370, 0xdf5a, 0x43f4, 0x97, 0xc9, 0x11, 0xb9, 0x58, 0xe7, 0xe1, 0x6d);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList ();
         }
@@ -2214,8 +2214,8 @@ namespace FlightLib
         {
             IConnectionPoint pCP = null;
             // IID of _DFlightView3DEvents, the control's outgoing interface.
-            Guid tmp = new Guid (0x2b6c15c6, 0x769f, 0x4ade, 0x89, 0xe4, 0x23, 0x49, 0x49, 0x73, 0x4b, 0x60);
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            Guid iid = new Guid (0x2b6c15c6, 0x769f, 0x4ade, 0x89, 0xe4, 0x23, 0x49, 0x49, 0x73, 0x4b, 0x60);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList ();
         }

@@ -43,10 +43,10 @@ namespace FlightLib
             // This GUID identifies the outgoing event interface on the control;
             // FindConnectionPoint must get the interface's exact ID or no connection point is
             // found.
-            Guid tmp = new Guid (0xbfb506bb, 0x76b2, 0x4987, 0x93, 0x4f, 0x96, 0xd2, 0x17, 0x00, 0x11, 0x79);
+            Guid iid = new Guid (0xbfb506bb, 0x76b2, 0x4987, 0x93, 0x4f, 0x96, 0xd2, 0x17, 0x00, 0x11, 0x79);
             // Init runs lazily on the first add, and runs again after the last sink is removed,
             // because removal releases the connection point and sets it to null.
-            m_ConnectionPointContainer.FindConnectionPoint (ref tmp, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint (ref iid, out pCP);
             m_ConnectionPoint = pCP;
 
             //
