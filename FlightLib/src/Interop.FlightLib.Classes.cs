@@ -1002,8 +1002,8 @@ namespace FlightLib
     }
 
     /// <summary>
-    /// This uses the same creatable control flags (FCanCreate | FControl) as the 3D view. The Guid and the event
-    /// interface string follow the same rules as above.
+    /// This uses the same creatable control flags (FCanCreate | FControl) as the 3D view. The Guid
+    /// and the event interface string follow the same rules as above.
     /// </summary>
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.GuidAttribute("D6382E36-25F1-4DA5-8833-93E259A41B48")]
