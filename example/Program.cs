@@ -1,9 +1,6 @@
 // Receives a fonts control's events through Interop.FlightLib and a view control's events through
 // AxInterop.FlightLib, with the stand-in in stubs/ playing each native control.
 using System;
-using System.Reflection;
-using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 using AxFlightLib;
 using FlightLib;
 using FlightStubs;
@@ -13,12 +10,10 @@ static class Program
     static void Main()
     {
         // Fonts events: the .NET runtime on Windows creates the provider that the _Event
-        // interface's ComEventInterface attribute names, with the control; Mono does not, so it is
-        // done here.
+        // interface's ComEventInterface attribute names, with the control; Mono does not, so the
+        // stand-in does it here.
         var fonts = new FlightControlStub(typeof(_DFlightFontsEvents));
-        var attribute = typeof(_DFlightFontsEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>();
-        var events = (_DFlightFontsEvents_Event)Activator.CreateInstance(attribute.EventProvider,
-            BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { fonts }, null);
+        var events = (_DFlightFontsEvents_Event)fonts.CreateEventProvider(typeof(_DFlightFontsEvents_Event));
 
         _DFlightFontsEvents_ChangeEventHandler change = () => Console.WriteLine("fonts: Change");
         _DFlightFontsEvents_KeyPressEventHandler keyPress = (ref short keyAscii) =>
@@ -41,11 +36,7 @@ static class Program
         using (var view = new AxFlightView())
         {
             var control = new FlightControlStub(typeof(_DFlightViewEvents));
-            Guid iid = typeof(_DFlightViewEvents).GUID;
-            IConnectionPoint connectionPoint;
-            control.FindConnectionPoint(ref iid, out connectionPoint);
-            int cookie;
-            connectionPoint.Advise(new AxFlightViewEventMulticaster(view), out cookie);
+            control.Advise(new AxFlightViewEventMulticaster(view));
 
             view.MouseDownEvent += (sender, e) => Console.WriteLine(
                 "view: MouseDown button " + e.button + " shift " + e.shift + " at " + e.x + ", " + e.y + " from " + sender.GetType().Name);

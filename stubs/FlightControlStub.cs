@@ -50,6 +50,28 @@ namespace FlightStubs
             }
         }
 
+        /// <summary>
+        /// What the .NET runtime does on Windows, and Mono does not, when a handler is added through
+        /// a coclass's _Event interface: creates the provider that the interface's
+        /// ComEventInterface attribute names, with the control.
+        /// </summary>
+        public object CreateEventProvider(Type eventInterface)
+        {
+            var attribute = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>();
+            return Activator.CreateInstance(attribute.EventProvider,
+                BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+        }
+
+        /// <summary>What AxHost.CreateSink does on Windows: advises sink to the control's connection point.</summary>
+        public void Advise(object sink)
+        {
+            Guid iid = sourceInterface.GUID;
+            IConnectionPoint connectionPoint;
+            FindConnectionPoint(ref iid, out connectionPoint);
+            int cookie;
+            connectionPoint.Advise(sink, out cookie);
+        }
+
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
         {
             throw new NotImplementedException();

@@ -26,7 +26,7 @@ public class AxWrapperTests
             object multicaster = Activator.CreateInstance(wrapperType.Assembly.GetType(wrapperType.FullName + "EventMulticaster"), wrapper);
             Type source = multicaster.GetType().GetInterfaces().Single();
             var control = new FlightControlStub(source);
-            Joins.Advise(control, source, multicaster);
+            control.Advise(multicaster);
             EventInfo e = wrapperType.GetEvent(name);
             var calls = new List<object[]>();
             e.AddEventHandler(wrapper, Joins.Recorder(e.EventHandlerType, calls));

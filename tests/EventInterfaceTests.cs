@@ -26,7 +26,7 @@ public class EventInterfaceTests
     {
         Type source = eventInterface.GetCustomAttribute<System.Runtime.InteropServices.ComEventInterfaceAttribute>().SourceInterface;
         var control = new FlightControlStub(source);
-        object provider = Joins.Provider(eventInterface, control);
+        object provider = control.CreateEventProvider(eventInterface);
         EventInfo e = eventInterface.GetEvent(name);
         var calls = new List<object[]>();
         Delegate handler = Joins.Recorder(e.EventHandlerType, calls);

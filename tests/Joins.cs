@@ -4,33 +4,11 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
-using FlightLib;
-using FlightStubs;
 
-// The joins that the .NET runtime and AxHost make on Windows and Mono does not, and what the
-// tests hand a control.
+// What the tests hand a control, and the handlers that record what a control raises. The joins
+// that the .NET runtime and AxHost make on Windows are the stand-in's CreateEventProvider and Advise.
 static class Joins
 {
-    // Adding a handler through a coclass's _Event interface: the runtime creates the provider that
-    // the interface's ComEventInterface attribute names, with the control.
-    public static object Provider(Type eventInterface, FlightControlStub control)
-    {
-        var attribute = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>();
-        return Activator.CreateInstance(attribute.EventProvider,
-            BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { control }, null);
-    }
-
-    // AxHost.CreateSink: the multicaster is advised to the control's connection point.
-    public static void Advise(FlightControlStub control, Type sourceInterface, object multicaster)
-    {
-        Guid iid = sourceInterface.GUID;
-        IConnectionPoint connectionPoint;
-        control.FindConnectionPoint(ref iid, out connectionPoint);
-        int cookie;
-        connectionPoint.Advise(multicaster, out cookie);
-    }
-
     public static int DispId(MethodInfo method) =>
         method.GetCustomAttribute<DispIdAttribute>().Value;
 

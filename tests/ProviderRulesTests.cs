@@ -13,7 +13,7 @@ public class ProviderRulesTests : IDisposable
 
     public ProviderRulesTests()
     {
-        events = (_DFlightMarkerEvents_Event)Joins.Provider(typeof(_DFlightMarkerEvents_Event), control);
+        events = (_DFlightMarkerEvents_Event)control.CreateEventProvider(typeof(_DFlightMarkerEvents_Event));
     }
 
     // Leaves no connection to a finalizer, which under Mono may run after the connection point's
@@ -91,7 +91,7 @@ public class ProviderRulesTests : IDisposable
     public void AControlWithoutTheSourceInterfaceRefusesTheHandler()
     {
         var other = new FlightControlStub(typeof(_DFlightFontsEvents));
-        var refused = (_DFlightMarkerEvents_Event)Joins.Provider(typeof(_DFlightMarkerEvents_Event), other);
+        var refused = (_DFlightMarkerEvents_Event)other.CreateEventProvider(typeof(_DFlightMarkerEvents_Event));
         var e = Assert.Throws<COMException>(() => refused.MarkingFinished += OnFinished);
         Assert.Equal(unchecked((int)0x80040200), e.ErrorCode);
         Assert.Empty(other.Cookies);
